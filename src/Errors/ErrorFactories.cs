@@ -1,5 +1,3 @@
-using System;
-
 namespace App.Errors {
 	static internal class ErrorFactories {
 		[global::System.Serializable]
